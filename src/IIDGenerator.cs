@@ -1,0 +1,4 @@
+namespace Kintai.Distributed.ID {
+    public interface IIDGenerator<T> {
+    }
+}

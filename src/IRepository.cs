@@ -1,0 +1,4 @@
+namespace Kintai.Repositories {
+    public interface IRepository {
+    }
+}
